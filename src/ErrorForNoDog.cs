@@ -1,0 +1,50 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace belnodex
+{
+    public partial class ErrorForNoDog : Form
+    {
+        public ErrorForNoDog()
+        {
+            InitializeComponent();
+        }
+
+        void ErrorForNoDog_Load(object sender, System.EventArgs e)
+        {
+            SetLocationAndSizeAgain();
+        }
+
+        /// <summary>
+        /// Repeats the designer layout in pixels: three 65-pixel buttons at x 57, 154 and 251,
+        /// which leaves 32-pixel gaps, with the last button ending at 316 of 378.
+        /// </summary>
+        private void SetLocationAndSizeAgain()
+        {
+            this.ClientSize = new System.Drawing.Size(378, 226);
+            button1.Location = new System.Drawing.Point(57, 137);
+            button1.Size = new System.Drawing.Size(65, 60);
+            button2.Location = new System.Drawing.Point(154, 137);
+            button2.Size = new System.Drawing.Size(65, 60);
+            button3.Location = new System.Drawing.Point(251, 137);
+            button3.Size = new System.Drawing.Size(65, 60);
+        }
+        
+        void button1_Click(object sender, System.EventArgs e)
+        {
+            // Names Internet Explorer directly rather than the default browser. If it cannot be
+            // started, Process.Start throws and nothing here catches it.
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "http://training.example");
+        }
+        void button2_Click(object sender, System.EventArgs e)
+        {
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "http://training.example/pay");
+        }
+        void button3_Click(object sender, System.EventArgs e)
+        {
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "http://training.example/help");
+        }
+
+    }
+}

@@ -744,15 +744,19 @@ namespace belnodex {
         }
         
         private void BTNSubSecontion01_MouseEnter(object sender, System.EventArgs e) {
+            this.SubSecPBox1_Click(sender, e);
         }
         
         private void BTNSubSecontion02_MouseEnter(object sender, System.EventArgs e) {
+            this.SubSecPBox2_Click(sender, e);
         }
         
         private void BTNSubSecontion03_MouseEnter(object sender, System.EventArgs e) {
+            this.SubSecPBox3_Click(sender, e);
         }
         
         private void BTNSubSecontion04_MouseEnter(object sender, System.EventArgs e) {
+            this.SubSecPBox4_Click(sender, e);
         }
         
         /// <summary>

@@ -52,14 +52,16 @@ namespace belnodex
 
             InitializeComponent();      //---1
 
-            // The timer's Elapsed handler runs on a thread-pool thread and writes to the
-            // RichTextBoxes directly; with this check on, those calls throw
-            // InvalidOperationException when a debugger is attached.
+            // Both timers hand their Elapsed handlers to this form's thread (SynchronizingObject):
+            // Mono, unlike Windows, does not serialise calls made to a RichTextBox from another
+            // thread, and such calls raced its painting. The check stays off as before.
             Control.CheckForIllegalCrossThreadCalls = false;
 
             Read_Initialize();          //---2
             delHideDir();
-            iTrainSchedule = new TrainSchedule(this, aDay, aSectionType, aSubSectionType);
+            // The schedule starts once the form has loaded (after TrainReadForm_Load), so its first
+            // step never comes before the form and its text boxes have their handles.
+            this.Load += delegate { iTrainSchedule = new TrainSchedule(this, aDay, aSectionType, aSubSectionType); };
             // ControlBox also records the mode: it is false only when aDay > 0, and Read_Stop
             // reads it to decide whether to advance the schedule.
             this.ControlBox = (aDay <= 0);//StrongTrain或User时您可以关闭本窗口。
@@ -128,6 +130,7 @@ namespace belnodex
 
             iTimer = new System.Timers.Timer(iReadInterval);            //---Creat timer 
             iTimer.Elapsed += new ElapsedEventHandler(Read_OnTimedEvent);//---Timer event OnTimedEvent
+            iTimer.SynchronizingObject = this;
 
             iPreviousSelection = new int[5, 2];      //---Create array
             iSelection = new int[5, 2];      //---Create array
@@ -177,8 +180,9 @@ namespace belnodex
             }
             if ((iIndexMax > 0) && (iIndexMax <= iHideRichTextBox.TextLength)) //---返回有效的索引号
             {
-                iHideRichTextBox.Select(0, iIndexMax);                   //---Select text for copy
-                RTBView.Text = iHideRichTextBox.SelectedText;           //---Copy text to real RTB
+                // Copied by index: under Mono, Select on this box after its text was replaced
+                // sometimes selects nothing, and the reading then stopped after the first page.
+                RTBView.Text = iHideRichTextBox.Text.Substring(0, iIndexMax);   //---Copy text to real RTB
                 iHideRichTextBox.Text = iHideRichTextBox.Text.Remove(0, iIndexMax);     //---Remove the text
             }
         }
@@ -285,6 +289,9 @@ namespace belnodex
         {
             if ((aPos >= 0) && (aLen > 0))
             {
+                // Collapsed first: under Mono a Select that follows a longer one sometimes selects
+                // nothing, and colouring that empty selection then throws.
+                RTBView.Select(aPos, 0);
                 RTBView.Select(aPos, aLen);
                 if (aDimmed)                      //---绝大部分时间是此色；
                 {
@@ -695,6 +702,10 @@ namespace belnodex
         {
             SetSizeAgain();
             SetLocationAgain();
+            // Both boxes are hidden, so nothing else makes their handles here on the form's
+            // thread; without its handle the hidden box measures no lines and no page turns.
+            IntPtr hRTBView = RTBView.Handle;
+            IntPtr hHideRichTextBox = iHideRichTextBox.Handle;
             // This is removed again in FormClosing.
             Application.AddMessageFilter(this); //---接受MyMessage消息过滤通知
         }

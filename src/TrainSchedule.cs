@@ -167,6 +167,7 @@ namespace belnodex
             // interval before it restarts the timer.
             iTimer = new System.Timers.Timer(50);
             iTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnTimedEvent);
+            iTimer.SynchronizingObject = aTrainReadForm;
 
             // This must run before Start. Otherwise the first tick could read a half-filled list.
             GenerateTrainSchedule();

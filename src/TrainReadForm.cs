@@ -180,9 +180,11 @@ namespace belnodex
             }
             if ((iIndexMax > 0) && (iIndexMax <= iHideRichTextBox.TextLength)) //---返回有效的索引号
             {
-                // Copied by index: under Mono, Select on this box after its text was replaced
-                // sometimes selects nothing, and the reading then stopped after the first page.
-                RTBView.Text = iHideRichTextBox.Text.Substring(0, iIndexMax);   //---Copy text to real RTB
+                // Collapsed first, as in Read_SetTextColor: otherwise under Mono this selected
+                // nothing after the first page, and the reading stopped there.
+                iHideRichTextBox.Select(0, 0);
+                iHideRichTextBox.Select(0, iIndexMax);                   //---Select text for copy
+                RTBView.Text = iHideRichTextBox.SelectedText;           //---Copy text to real RTB
                 iHideRichTextBox.Text = iHideRichTextBox.Text.Remove(0, iIndexMax);     //---Remove the text
             }
         }

@@ -20,8 +20,9 @@ namespace belnodex.Tests
             onIdle = delegate
             {
                 Application.Idle -= onIdle;
-                shown = Application.OpenForms[0].GetType();
-                Application.OpenForms[0].Close();
+                Form form = Application.OpenForms[Application.OpenForms.Count - 1];
+                shown = form.GetType();
+                form.Close();
             };
             Application.Idle += onIdle;
             typeof(MainForm).Assembly.GetType("belnodex.Program").GetMethod("Main", TestMain.Any | System.Reflection.BindingFlags.Static).Invoke(null, null);

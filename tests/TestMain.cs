@@ -153,13 +153,18 @@ namespace belnodex.Tests
         }
 
         /// <summary>
-        /// A text of aLines lines, each longer than the reading box is wide.
+        /// A text of aLines lines of uneven length, most of them wider than the reading box.
         /// </summary>
         public static byte[] Text(int aLines)
         {
+            string[] words = "speed reading trains the eye to take in groups of words at a glance while the mind keeps pace".Split(' ');
             System.Text.StringBuilder text = new System.Text.StringBuilder();
             for (int i = 0; i < aLines; i++)
-                text.AppendLine("Line " + i + " of the text that the trainer paces through, long enough to wrap once.");
+            {
+                for (int w = 0; w < 8 + (i * 7) % 17; w++)
+                    text.Append(words[(i * 5 + w * 3) % words.Length]).Append(' ');
+                text.AppendLine();
+            }
             return System.Text.Encoding.UTF8.GetBytes(text.ToString());
         }
 

@@ -114,7 +114,7 @@ namespace belnodex.Tests
         public void ReadingExercisePacesTurnsPagesAndStopsAtTheEnd()
         {
             string text = TestMain.Content("special\\reading.txt", TestMain.Text(40));
-            SectionForm section = new SectionForm(5, iMain);
+            SectionForm section = new SectionForm(6, iMain);
             section.Show();
             TestMain.Click(section.Controls["BTNSubSecontion04"]);
             int firstPage = 0, pages = 0, lastPageStart = -1, pageLines = 0;
@@ -134,7 +134,7 @@ namespace belnodex.Tests
                 {
                     firstPage = view.TextLength;
                     pageLines = TestMain.Get<int>(train, "iOnePageLineCount");
-                    TestMain.Set(train, "iReadInterval", 20);
+                    TestMain.Set(train, "iReadInterval", 150);
                 }
                 if (view.Text.GetHashCode() != lastPageStart)
                 {

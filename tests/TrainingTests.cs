@@ -66,6 +66,7 @@ namespace belnodex.Tests
             TestMain.Click(section.Controls["SectionButton02"]);
             TestMain.Click(section.Controls["BTNSubSecontion02"]);
             string movie = null;
+            byte[] unpacked = null;
             Assert.IsTrue(TestMain.WhileModal(() => TestMain.Click(section.Controls["BTNBegin"]), () =>
             {
                 TrainReadForm train = TestMain.Open<TrainReadForm>();
@@ -74,11 +75,12 @@ namespace belnodex.Tests
                     return false;
                 movie = flash.Movie;
                 seconds = StepSeconds(train);
-                CollectionAssert.AreEqual(new byte[] { 1, 2, 3 }, File.ReadAllBytes(movie));
+                unpacked = File.ReadAllBytes(movie);
                 TestMain.Call(Schedule(train), "TakeCurrentTrainStep");
                 return true;
             }));
             Assert.AreEqual("lrfm.swf", Path.GetFileName(movie));
+            CollectionAssert.AreEqual(new byte[] { 1, 2, 3 }, unpacked);
             Assert.AreEqual(60, seconds);
             Assert.IsTrue(section.Visible);
             section.Close();
@@ -117,12 +119,16 @@ namespace belnodex.Tests
             SectionForm section = new SectionForm(6, iMain);
             section.Show();
             TestMain.Click(section.Controls["BTNSubSecontion04"]);
-            int firstPage = 0, pages = 0, lastPageStart = -1, pageLines = 0;
+            int firstPage = 0, pages = 0, pageLines = 0;
+            string page = null;
             bool answered = false, highlighted = false, stopped = false;
             Assert.IsTrue(TestMain.WhileModal(() => TestMain.Click(section.Controls["BTNBegin"]), () =>
             {
                 if (!answered)
-                    return !(answered = TestMain.AnswerFileDialog(text)) && false;
+                {
+                    answered = TestMain.AnswerFileDialog(text);
+                    return false;
+                }
                 TrainReadForm train = TestMain.Open<TrainReadForm>();
                 if (train == null)
                     return false;
@@ -136,9 +142,9 @@ namespace belnodex.Tests
                     pageLines = TestMain.Get<int>(train, "iOnePageLineCount");
                     TestMain.Set(train, "iReadInterval", 150);
                 }
-                if (view.Text.GetHashCode() != lastPageStart)
+                if (view.Text != page)
                 {
-                    lastPageStart = view.Text.GetHashCode();
+                    page = view.Text;
                     pages++;
                 }
                 highlighted |= TestMain.Get<int[,]>(train, "iSelection")[0, 1] > 1;

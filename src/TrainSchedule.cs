@@ -262,10 +262,10 @@ namespace belnodex
         /// </summary>
         bool TakeReadTrain()
         {   
-            // With iDay below zero the stored name is used as a complete path, unchanged and not
-            // decrypted.
+            // With iDay below zero, or for a full path such as the text chosen for a single
+            // exercise, the stored name is used as a complete path, unchanged and not decrypted.
             string fn = iDayTrainItems[iCurrentTrainStep].filename;
-            if (iDay >= 0)
+            if (iDay >= 0 && !System.IO.Path.IsPathRooted(fn))
             {
                 // From day 0 up the name is relative to the document folder. Example: day 15 gives
                 // "special\\conwe\\" plus "arcon.JYFE" after the start-up folder.
@@ -370,7 +370,7 @@ namespace belnodex
             CrearTrainSchedule();
 
             // Day 0 takes the single-exercise branch like negative days, even though TakeReadTrain
-            // still builds and decrypts a path for it.
+            // still builds and decrypts a path for its packed default text.
             if (iDay > 0)
                 GenerateTrainScheduleWithDay();
             else
@@ -391,8 +391,8 @@ namespace belnodex
             // Read exercises use the text named in the registry when that path exists as given.
             // Otherwise they fall back to the packed default text.
             string ffn = JYFRegistry.ReadRegistryForMainTextFileName();
-            // The check is made on the name exactly as stored, not on the folder-based path
-            // TakeReadTrain builds for day 0.
+            // The check is made on the name exactly as stored, and TakeReadTrain uses that full
+            // path as it is on day 0 too.
             if (ffn.Length <= 0 || CheckFileName(ffn) == false)
                 ffn = "arcon.JYFE";
 

@@ -41,12 +41,14 @@ namespace belnodex.Tests
             Assert.AreEqual(aDocument, TestMain.Get<string>(schedule, "DOCUMENTPATH"));
         }
 
-        [Test]
-        public void ReadModesTakeTheirGroupsAndPageLength()
+        // Day 0 runs single exercises too, and reads the stored text from its full path as well.
+        [TestCase(-1)]
+        [TestCase(0)]
+        public void ReadModesTakeTheirGroupsAndPageLength(int aDay)
         {
             string text = TestMain.Content("special\\modes.txt", TestMain.Text(40));
             JYFRegistry.WriteRegistryForMainTextFileName(text);
-            TrainReadForm train = new TrainReadForm(-1, 5, 0, null);
+            TrainReadForm train = new TrainReadForm(aDay, 5, 0, null);
             // Past the schedule's 50 ms first tick: its first step must still wait for the load.
             System.Threading.Thread.Sleep(200);
             train.Show();

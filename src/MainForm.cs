@@ -88,7 +88,8 @@ namespace belnodex
         private void BtnTrainDay_Click(object sender, EventArgs e)
         {
             Hide();
-            new TrainReadForm(JYFRegistry.ReadRegistryForTrainDay(), 0, 0, this).ShowDialog();
+            using (TrainReadForm trainForm = new TrainReadForm(JYFRegistry.ReadRegistryForTrainDay(), 0, 0, this))
+                trainForm.ShowDialog();
         }
     }
 }

@@ -573,11 +573,13 @@ namespace belnodex {
 			}
 			
 			// The form is hidden before the modal training window opens. ShowDialog blocks here
-			// until that window closes.
+			// until that window closes, and a closed modal window is only hidden, so it is
+			// disposed here.
 			this.Hide();
 			TrainReadForm trainForm = new TrainReadForm(-1, this.iSectionType, this.iSubSecType, this);
 			if ((trainForm != null) && !trainForm.IsDisposed)
 				trainForm.ShowDialog();
+			trainForm.Dispose();
 			
 			
 		}

@@ -86,6 +86,8 @@ namespace belnodex
             Picture_SetControls();
             if (immagine != null)
             {
+                // Cleared first, as in FormClosing, so the form never paints a disposed image.
+                BackgroundImage = null;
                 immagine.Dispose();
                 immagine = null;
             }
@@ -148,6 +150,9 @@ namespace belnodex
             }
             catch (Exception ex)
             {
+                // A failed tick ends the reading, as the schedule skips a failed step, instead
+                // of going on in a broken state.
+                Read_Stop();
             }
         }
 
@@ -229,10 +234,11 @@ namespace belnodex
             Read_GetMaxLineCountInOnePage();
             Read_GetNextPageFromHideRichTextBox();
 
-            // With an empty file the timer is never started and Read_Stop is not reached, so the
-            // schedule does not advance from here.
+            // With an empty file the timer is never started, so Read_Stop is called once the
+            // current schedule step is done, and the schedule advances from here as well.
             if (RTBView.TextLength <= 0)
             {
+                BeginInvoke(new MethodInvoker(Read_Stop));
                 return;
             }
             else

@@ -28,11 +28,11 @@ namespace belnodex {
         private int iSubSecType;
         private MainForm iMainForm;
         private NoFocusCueButton BTNBegin;
-        private System.Windows.Forms.PictureBox SecionSummaryPCX;
-        private NoFocusCueButton BTNSubSecontion01;
-        private NoFocusCueButton BTNSubSecontion02;
-        private NoFocusCueButton BTNSubSecontion03;
-        private NoFocusCueButton BTNSubSecontion04;
+        private System.Windows.Forms.PictureBox SectionSummaryPBX;
+        private NoFocusCueButton BTNSubSection01;
+        private NoFocusCueButton BTNSubSection02;
+        private NoFocusCueButton BTNSubSection03;
+        private NoFocusCueButton BTNSubSection04;
         private System.Windows.Forms.PictureBox SubSectionDetailPBX;
         
         /// <summary>
@@ -81,13 +81,13 @@ namespace belnodex {
 			this.SectionButton05.Location = new System.Drawing.Point(this.SectionButton05.Location.X, this.SectionButton01.Location.Y);
 			this.SectionButton06.Location = new System.Drawing.Point(this.SectionButton06.Location.X, this.SectionButton01.Location.Y);
 			this.SectionButton07.Location = new System.Drawing.Point(this.SectionButton07.Location.X, this.SectionButton01.Location.Y);
-			this.SecionSummaryPCX.Location = new System.Drawing.Point(8, 84);
-            this.BTNSubSecontion01.Location = new System.Drawing.Point(8, 159);
+			this.SectionSummaryPBX.Location = new System.Drawing.Point(8, 84);
+            this.BTNSubSection01.Location = new System.Drawing.Point(8, 159);
 			// The exercise buttons are stacked with no gap. At a height of 73 they sit at y 159,
 			// 232, 305 and 378.
-			this.BTNSubSecontion02.Location = new System.Drawing.Point(this.BTNSubSecontion01.Location.X, this.BTNSubSecontion01.Location.Y + this.BTNSubSecontion01.Height);
-			this.BTNSubSecontion03.Location = new System.Drawing.Point(this.BTNSubSecontion01.Location.X, this.BTNSubSecontion02.Location.Y + this.BTNSubSecontion02.Height);
-			this.BTNSubSecontion04.Location = new System.Drawing.Point(this.BTNSubSecontion01.Location.X, this.BTNSubSecontion03.Location.Y + this.BTNSubSecontion03.Height);
+			this.BTNSubSection02.Location = new System.Drawing.Point(this.BTNSubSection01.Location.X, this.BTNSubSection01.Location.Y + this.BTNSubSection01.Height);
+			this.BTNSubSection03.Location = new System.Drawing.Point(this.BTNSubSection01.Location.X, this.BTNSubSection02.Location.Y + this.BTNSubSection02.Height);
+			this.BTNSubSection04.Location = new System.Drawing.Point(this.BTNSubSection01.Location.X, this.BTNSubSection03.Location.Y + this.BTNSubSection03.Height);
 			this.SubSectionDetailPBX.Location = new System.Drawing.Point(374, 156);
 			this.BTNBegin.Location = new System.Drawing.Point(670, 446);
 			
@@ -104,11 +104,11 @@ namespace belnodex {
 			this.SectionButton05.Size = this.SectionButton01.Size;
 			this.SectionButton06.Size = this.SectionButton01.Size;
 			this.SectionButton07.Size = this.SectionButton01.Size;
-			this.SecionSummaryPCX.Size = new System.Drawing.Size(360, 62);
-            this.BTNSubSecontion01.Size = new System.Drawing.Size(360, 73);
-			this.BTNSubSecontion02.Size = this.BTNSubSecontion01.Size;
-			this.BTNSubSecontion03.Size = this.BTNSubSecontion01.Size;
-			this.BTNSubSecontion04.Size = this.BTNSubSecontion01.Size;
+			this.SectionSummaryPBX.Size = new System.Drawing.Size(360, 62);
+            this.BTNSubSection01.Size = new System.Drawing.Size(360, 73);
+			this.BTNSubSection02.Size = this.BTNSubSection01.Size;
+			this.BTNSubSection03.Size = this.BTNSubSection01.Size;
+			this.BTNSubSection04.Size = this.BTNSubSection01.Size;
 			this.SubSectionDetailPBX.Size = new System.Drawing.Size(415, 356);
 			this.BTNBegin.Size = new System.Drawing.Size(50, 51);
 			
@@ -122,46 +122,46 @@ namespace belnodex {
         private void SetSubSectionImage() {
             switch (this.iSectionType) {
                 case 0:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.新注意力Apr22_注意力_1 : belnodex.Properties.Resources.新注意力Apr22_注意力);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.新注意力Apr22_3_5_1 : belnodex.Properties.Resources.新注意力Apr22_3_5);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.新注意力Apr22_5_1 : belnodex.Properties.Resources.新注意力Apr22_5);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.新注意力Apr22_2_5_1 : belnodex.Properties.Resources.新注意力Apr22_2_5);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.新注意力Apr22_注意力_1 : belnodex.Properties.Resources.新注意力Apr22_注意力);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.新注意力Apr22_3_5_1 : belnodex.Properties.Resources.新注意力Apr22_3_5);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.新注意力Apr22_5_1 : belnodex.Properties.Resources.新注意力Apr22_5);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.新注意力Apr22_2_5_1 : belnodex.Properties.Resources.新注意力Apr22_2_5);
 					break;
                 case 1:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.眼肌栏目_视点移动训练1 : belnodex.Properties.Resources.眼肌栏目_视点移动训练);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.眼肌栏目_左右移动_1 : belnodex.Properties.Resources.眼肌栏目_左右移动);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.眼肌栏目_上下移动_1 : belnodex.Properties.Resources.眼肌栏目_上下移动);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.眼肌栏目_对角线_1 : belnodex.Properties.Resources.眼肌栏目_对角线);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.眼肌栏目_视点移动训练1 : belnodex.Properties.Resources.眼肌栏目_视点移动训练);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.眼肌栏目_左右移动_1 : belnodex.Properties.Resources.眼肌栏目_左右移动);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.眼肌栏目_上下移动_1 : belnodex.Properties.Resources.眼肌栏目_上下移动);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.眼肌栏目_对角线_1 : belnodex.Properties.Resources.眼肌栏目_对角线);
 					break;
                 case 2:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.消音栏目_3圆_1 : belnodex.Properties.Resources.消音栏目_3圆);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.消音栏目_6圆_1 : belnodex.Properties.Resources.消音栏目_6圆);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.消音栏目_记号3_1 : belnodex.Properties.Resources.消音栏目_记号3);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.消音栏目_记号6_1 : belnodex.Properties.Resources.消音栏目_记号6);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.消音栏目_3圆_1 : belnodex.Properties.Resources.消音栏目_3圆);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.消音栏目_6圆_1 : belnodex.Properties.Resources.消音栏目_6圆);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.消音栏目_记号3_1 : belnodex.Properties.Resources.消音栏目_记号3);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.消音栏目_记号6_1 : belnodex.Properties.Resources.消音栏目_记号6);
 					break;
                 case 3:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.视幅栏目_扩大视幅_1 : belnodex.Properties.Resources.视幅栏目_扩大视幅);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.视幅栏目_视幅范围_1 : belnodex.Properties.Resources.视幅栏目_视幅范围);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.视幅栏目_顺时针_1 : belnodex.Properties.Resources.视幅栏目_顺时针);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.视幅栏目_逆时针_1 : belnodex.Properties.Resources.视幅栏目_逆时针);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.视幅栏目_扩大视幅_1 : belnodex.Properties.Resources.视幅栏目_扩大视幅);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.视幅栏目_视幅范围_1 : belnodex.Properties.Resources.视幅栏目_视幅范围);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.视幅栏目_顺时针_1 : belnodex.Properties.Resources.视幅栏目_顺时针);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.视幅栏目_逆时针_1 : belnodex.Properties.Resources.视幅栏目_逆时针);
 					break;
                 case 4:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.节奏栏目_方框_1 : belnodex.Properties.Resources.节奏栏目_方框);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.节奏栏目_图案_1 : belnodex.Properties.Resources.节奏栏目_图案);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.节奏栏目_文字_1 : belnodex.Properties.Resources.节奏栏目_文字);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.节奏栏目_文章_1 : belnodex.Properties.Resources.节奏栏目_文章);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.节奏栏目_方框_1 : belnodex.Properties.Resources.节奏栏目_方框);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.节奏栏目_图案_1 : belnodex.Properties.Resources.节奏栏目_图案);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.节奏栏目_文字_1 : belnodex.Properties.Resources.节奏栏目_文字);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.节奏栏目_文章_1 : belnodex.Properties.Resources.节奏栏目_文章);
 					break;
                 case 5:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.线式阅读栏目_逐字_1 : belnodex.Properties.Resources.线式阅读栏目_逐字);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.线式阅读栏目_意群_1 : belnodex.Properties.Resources.线式阅读栏目_意群);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.线式阅读栏目_半行_1 : belnodex.Properties.Resources.线式阅读栏目_半行);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.线式阅读栏目_一行_1 : belnodex.Properties.Resources.线式阅读栏目_一行);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.线式阅读栏目_逐字_1 : belnodex.Properties.Resources.线式阅读栏目_逐字);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.线式阅读栏目_意群_1 : belnodex.Properties.Resources.线式阅读栏目_意群);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.线式阅读栏目_半行_1 : belnodex.Properties.Resources.线式阅读栏目_半行);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.线式阅读栏目_一行_1 : belnodex.Properties.Resources.线式阅读栏目_一行);
 					break;
                 case 6:
-                    this.BTNSubSecontion01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.块式阅读栏目_3个半行_1 : belnodex.Properties.Resources.块式阅读栏目_3个半行);
-					this.BTNSubSecontion02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.块式阅读栏目_5个半行_1 : belnodex.Properties.Resources.块式阅读栏目_5个半行);
-					this.BTNSubSecontion03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.块式阅读栏目_3行_1 : belnodex.Properties.Resources.块式阅读栏目_3行);
-					this.BTNSubSecontion04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.块式阅读栏目_5行_1 : belnodex.Properties.Resources.块式阅读栏目_5行);
+                    this.BTNSubSection01.BackgroundImage = ((iSubSecType == 0) ? belnodex.Properties.Resources.块式阅读栏目_3个半行_1 : belnodex.Properties.Resources.块式阅读栏目_3个半行);
+					this.BTNSubSection02.BackgroundImage = ((iSubSecType == 1) ? belnodex.Properties.Resources.块式阅读栏目_5个半行_1 : belnodex.Properties.Resources.块式阅读栏目_5个半行);
+					this.BTNSubSection03.BackgroundImage = ((iSubSecType == 2) ? belnodex.Properties.Resources.块式阅读栏目_3行_1 : belnodex.Properties.Resources.块式阅读栏目_3行);
+					this.BTNSubSection04.BackgroundImage = ((iSubSecType == 3) ? belnodex.Properties.Resources.块式阅读栏目_5行_1 : belnodex.Properties.Resources.块式阅读栏目_5行);
 					break;
             }
         }
@@ -173,25 +173,25 @@ namespace belnodex {
         private void SetSubSectionSummary() {
             switch (this.iSectionType) {
                 case 0:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.注意力栏目_注意力栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.注意力栏目_注意力栏目;
                     break;
                 case 1:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.眼肌栏目_眼肌栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.眼肌栏目_眼肌栏目;
                     break;
                 case 2:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.消音栏目_消音栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.消音栏目_消音栏目;
                     break;
                 case 3:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.视幅栏目_视幅栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.视幅栏目_视幅栏目;
                     break;
                 case 4:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.节奏栏目_节奏栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.节奏栏目_节奏栏目;
                     break;
                 case 5:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.线式阅读栏目_线式阅读栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.线式阅读栏目_线式阅读栏目;
                     break;
                 case 6:
-                    this.SecionSummaryPCX.Image = belnodex.Properties.Resources.块式阅读栏目_块式阅读栏目;
+                    this.SectionSummaryPBX.Image = belnodex.Properties.Resources.块式阅读栏目_块式阅读栏目;
                     break;
             }
         }
@@ -398,13 +398,11 @@ namespace belnodex {
         /// </summary>
         private void SetSubSecDetailInfo() {
             this.SetSubSectionImage();
-            int sectionType = this.iSectionType;
-            switch (sectionType) {
+            switch (this.iSectionType) {
                 case 0:
-                    int attentionSubType = this.iSubSecType;
                     // Exercises 1 to 3 of category 0 share one description image. A value outside
                     // 0 to 3 matches no case and leaves the previous image in place.
-                    switch (attentionSubType) {
+                    switch (this.iSubSecType) {
                         case 0:
                             this.SubSectionDetailPBX.BackgroundImage = belnodex.Properties.Resources.注意力栏目_集中力文字;
                             return;
@@ -416,8 +414,7 @@ namespace belnodex {
                     }
                     break;
                 case 1:
-                    int eyeMuscleSubType = this.iSubSecType;
-                    switch (eyeMuscleSubType) {
+                    switch (this.iSubSecType) {
                         case 0:
                             this.SubSectionDetailPBX.BackgroundImage = belnodex.Properties.Resources.眼肌栏目_视点移动文字;
                             return;
@@ -433,8 +430,7 @@ namespace belnodex {
                     }
                     break;
                 case 2:
-                    int silenceSubType = this.iSubSecType;
-                    switch (silenceSubType) {
+                    switch (this.iSubSecType) {
                         case 0:
                             this.SubSectionDetailPBX.BackgroundImage = belnodex.Properties.Resources.消音栏目_3圆文字;
                             return;
@@ -450,8 +446,7 @@ namespace belnodex {
                     }
                     break;
                 case 3:
-                    int spanSubType = this.iSubSecType;
-                    switch (spanSubType) {
+                    switch (this.iSubSecType) {
                         case 0:
                             this.SubSectionDetailPBX.BackgroundImage = belnodex.Properties.Resources.视幅栏目_扩大视幅文字;
                             return;
@@ -467,8 +462,7 @@ namespace belnodex {
                     }
                     break;
                 case 4:
-                    int rhythmSubType = this.iSubSecType;
-                    switch (rhythmSubType) {
+                    switch (this.iSubSecType) {
                         case 0:
                             this.SubSectionDetailPBX.BackgroundImage = belnodex.Properties.Resources.节奏栏目_方框文字;
                             return;
@@ -484,9 +478,8 @@ namespace belnodex {
                     }
                     break;
                 case 5:
-                    int lineReadSubType = this.iSubSecType;
                     // Exercises 2 and 3 of category 5 share one description image.
-                    switch (lineReadSubType) {
+                    switch (this.iSubSecType) {
                         case 0:
                             this.SubSectionDetailPBX.BackgroundImage = belnodex.Properties.Resources.线式阅读栏目_逐字文字;
                             return;
@@ -588,7 +581,7 @@ namespace belnodex {
         /// Hides this form and asks for confirmation. OK starts training, and any other result
         /// shows this form again.
         /// </summary>
-        private void QueryForTranin() {
+        private void QueryForTrain() {
             this.Hide();
             QueryForBeginForm queryForm = new QueryForBeginForm();
             if ((queryForm.ShowDialog() == System.Windows.Forms.DialogResult.OK))
@@ -599,7 +592,7 @@ namespace belnodex {
 			
 		}
         
-        private void SubSecion1_Click(object sender, System.EventArgs e) {
+        private void SubSection1_Click(object sender, System.EventArgs e) {
             this.SubSecPBox1_Click(sender, e);
         }
         
@@ -607,31 +600,31 @@ namespace belnodex {
             this.BeginTrain();
         }
         
-        private void SubSecionInfo1_Click(object sender, System.EventArgs e) {
+        private void SubSectionInfo1_Click(object sender, System.EventArgs e) {
             this.SubSecPBox1_Click(sender, e);
         }
         
-        private void SubSecion2_Click(object sender, System.EventArgs e) {
+        private void SubSection2_Click(object sender, System.EventArgs e) {
             this.SubSecPBox2_Click(sender, e);
         }
         
-        private void SubSecionInfo2_Click(object sender, System.EventArgs e) {
+        private void SubSectionInfo2_Click(object sender, System.EventArgs e) {
             this.SubSecPBox2_Click(sender, e);
         }
         
-        private void SubSecion3_Click(object sender, System.EventArgs e) {
+        private void SubSection3_Click(object sender, System.EventArgs e) {
             this.SubSecPBox3_Click(sender, e);
         }
         
-        private void SubSecionInfo3_Click(object sender, System.EventArgs e) {
+        private void SubSectionInfo3_Click(object sender, System.EventArgs e) {
             this.SubSecPBox3_Click(sender, e);
         }
         
-        private void SubSecion4_Click(object sender, System.EventArgs e) {
+        private void SubSection4_Click(object sender, System.EventArgs e) {
             this.SubSecPBox4_Click(sender, e);
         }
         
-        private void SubSecionInfo4_Click(object sender, System.EventArgs e) {
+        private void SubSectionInfo4_Click(object sender, System.EventArgs e) {
             this.SubSecPBox4_Click(sender, e);
         }
         
@@ -653,11 +646,11 @@ namespace belnodex {
             this.SubSecPBox1_Click(sender, e);
         }
         
-        private void SubSecion1_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSection1_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox1_Click(sender, e);
         }
         
-        private void SubSecionInfo1_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSectionInfo1_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox1_Click(sender, e);
         }
         
@@ -665,11 +658,11 @@ namespace belnodex {
             this.SubSecPBox2_Click(sender, e);
         }
         
-        private void SubSecion2_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSection2_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox2_Click(sender, e);
         }
         
-        private void SubSecionInfo2_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSectionInfo2_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox2_Click(sender, e);
         }
         
@@ -677,11 +670,11 @@ namespace belnodex {
             this.SubSecPBox3_Click(sender, e);
         }
         
-        private void SubSecion3_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSection3_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox3_Click(sender, e);
         }
         
-        private void SubSecionInfo3_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSectionInfo3_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox3_Click(sender, e);
         }
         
@@ -689,27 +682,27 @@ namespace belnodex {
             this.SubSecPBox4_Click(sender, e);
         }
         
-        private void SubSecion4_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSection4_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox4_Click(sender, e);
         }
         
-        private void SubSecionInfo4_MouseEnter(object sender, System.EventArgs e) {
+        private void SubSectionInfo4_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox4_Click(sender, e);
         }
         
-        private void BTNSubSecontion01_Click(object sender, System.EventArgs e) {
+        private void BTNSubSection01_Click(object sender, System.EventArgs e) {
             this.SubSecPBox1_Click(sender, e);
         }
         
-        private void BTNSubSecontion02_Click(object sender, System.EventArgs e) {
+        private void BTNSubSection02_Click(object sender, System.EventArgs e) {
             this.SubSecPBox2_Click(sender, e);
         }
         
-        private void BTNSubSecontion03_Click(object sender, System.EventArgs e) {
+        private void BTNSubSection03_Click(object sender, System.EventArgs e) {
             this.SubSecPBox3_Click(sender, e);
         }
         
-        private void BTNSubSecontion04_Click(object sender, System.EventArgs e) {
+        private void BTNSubSection04_Click(object sender, System.EventArgs e) {
             this.SubSecPBox4_Click(sender, e);
         }
         
@@ -745,19 +738,19 @@ namespace belnodex {
             this.SecBtn7_Click(sender, e);
         }
         
-        private void BTNSubSecontion01_MouseEnter(object sender, System.EventArgs e) {
+        private void BTNSubSection01_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox1_Click(sender, e);
         }
         
-        private void BTNSubSecontion02_MouseEnter(object sender, System.EventArgs e) {
+        private void BTNSubSection02_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox2_Click(sender, e);
         }
         
-        private void BTNSubSecontion03_MouseEnter(object sender, System.EventArgs e) {
+        private void BTNSubSection03_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox3_Click(sender, e);
         }
         
-        private void BTNSubSecontion04_MouseEnter(object sender, System.EventArgs e) {
+        private void BTNSubSection04_MouseEnter(object sender, System.EventArgs e) {
             this.SubSecPBox4_Click(sender, e);
         }
         
@@ -775,8 +768,7 @@ namespace belnodex {
         /// </summary>
         public void SetMainTextFileName() {
             System.Windows.Forms.OpenFileDialog openDialog = new System.Windows.Forms.OpenFileDialog();
-            string startDirectory = (System.Windows.Forms.Application.StartupPath + "\\");
-            openDialog.InitialDirectory = startDirectory;
+            openDialog.InitialDirectory = System.Windows.Forms.Application.StartupPath + "\\";
             openDialog.DefaultExt = "*.txt";
             openDialog.Filter = "TEXT Files|*.txt";
             if (((openDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) 
@@ -793,11 +785,11 @@ namespace belnodex {
         }
         
         private void InitializeComponent() {
-            this.BTNSubSecontion04 = new NoFocusCueButton();
-            this.BTNSubSecontion03 = new NoFocusCueButton();
-            this.BTNSubSecontion02 = new NoFocusCueButton();
-            this.BTNSubSecontion01 = new NoFocusCueButton();
-            this.SecionSummaryPCX = new System.Windows.Forms.PictureBox();
+            this.BTNSubSection04 = new NoFocusCueButton();
+            this.BTNSubSection03 = new NoFocusCueButton();
+            this.BTNSubSection02 = new NoFocusCueButton();
+            this.BTNSubSection01 = new NoFocusCueButton();
+            this.SectionSummaryPBX = new System.Windows.Forms.PictureBox();
             this.BTNBegin = new NoFocusCueButton();
             this.SectionButton07 = new NoFocusCueButton();
             this.SectionButton06 = new NoFocusCueButton();
@@ -807,83 +799,83 @@ namespace belnodex {
             this.SectionButton02 = new NoFocusCueButton();
             this.SectionButton01 = new NoFocusCueButton();
             this.SubSectionDetailPBX = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.SecionSummaryPCX)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionSummaryPBX)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SubSectionDetailPBX)).BeginInit();
             this.SuspendLayout();
             // 
-            // BTNSubSecontion04
+            // BTNSubSection04
             // 
-            this.BTNSubSecontion04.BackgroundImage = belnodex.Properties.Resources.图01_04x;
-            this.BTNSubSecontion04.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.BTNSubSecontion04.FlatAppearance.BorderSize = 0;
-            this.BTNSubSecontion04.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BTNSubSecontion04.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.BTNSubSecontion04.ForeColor = System.Drawing.Color.Blue;
-            this.BTNSubSecontion04.Location = new System.Drawing.Point(8, 378);
-            this.BTNSubSecontion04.Name = "BTNSubSecontion04";
-            this.BTNSubSecontion04.Size = new System.Drawing.Size(360, 73);
-            this.BTNSubSecontion04.TabIndex = 51;
-            this.BTNSubSecontion04.UseVisualStyleBackColor = true;
-            this.BTNSubSecontion04.Click += new System.EventHandler(this.BTNSubSecontion04_Click);
-            this.BTNSubSecontion04.MouseEnter += new System.EventHandler(this.BTNSubSecontion04_MouseEnter);
+            this.BTNSubSection04.BackgroundImage = belnodex.Properties.Resources.图01_04x;
+            this.BTNSubSection04.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.BTNSubSection04.FlatAppearance.BorderSize = 0;
+            this.BTNSubSection04.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BTNSubSection04.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.BTNSubSection04.ForeColor = System.Drawing.Color.Blue;
+            this.BTNSubSection04.Location = new System.Drawing.Point(8, 378);
+            this.BTNSubSection04.Name = "BTNSubSection04";
+            this.BTNSubSection04.Size = new System.Drawing.Size(360, 73);
+            this.BTNSubSection04.TabIndex = 51;
+            this.BTNSubSection04.UseVisualStyleBackColor = true;
+            this.BTNSubSection04.Click += new System.EventHandler(this.BTNSubSection04_Click);
+            this.BTNSubSection04.MouseEnter += new System.EventHandler(this.BTNSubSection04_MouseEnter);
             // 
-            // BTNSubSecontion03
+            // BTNSubSection03
             // 
-            this.BTNSubSecontion03.BackgroundImage = belnodex.Properties.Resources.图01_03x;
-            this.BTNSubSecontion03.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.BTNSubSecontion03.FlatAppearance.BorderSize = 0;
-            this.BTNSubSecontion03.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BTNSubSecontion03.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.BTNSubSecontion03.ForeColor = System.Drawing.Color.Blue;
-            this.BTNSubSecontion03.Location = new System.Drawing.Point(8, 305);
-            this.BTNSubSecontion03.Name = "BTNSubSecontion03";
-            this.BTNSubSecontion03.Size = new System.Drawing.Size(360, 73);
-            this.BTNSubSecontion03.TabIndex = 50;
-            this.BTNSubSecontion03.UseVisualStyleBackColor = true;
-            this.BTNSubSecontion03.Click += new System.EventHandler(this.BTNSubSecontion03_Click);
-            this.BTNSubSecontion03.MouseEnter += new System.EventHandler(this.BTNSubSecontion03_MouseEnter);
+            this.BTNSubSection03.BackgroundImage = belnodex.Properties.Resources.图01_03x;
+            this.BTNSubSection03.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.BTNSubSection03.FlatAppearance.BorderSize = 0;
+            this.BTNSubSection03.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BTNSubSection03.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.BTNSubSection03.ForeColor = System.Drawing.Color.Blue;
+            this.BTNSubSection03.Location = new System.Drawing.Point(8, 305);
+            this.BTNSubSection03.Name = "BTNSubSection03";
+            this.BTNSubSection03.Size = new System.Drawing.Size(360, 73);
+            this.BTNSubSection03.TabIndex = 50;
+            this.BTNSubSection03.UseVisualStyleBackColor = true;
+            this.BTNSubSection03.Click += new System.EventHandler(this.BTNSubSection03_Click);
+            this.BTNSubSection03.MouseEnter += new System.EventHandler(this.BTNSubSection03_MouseEnter);
             // 
-            // BTNSubSecontion02
+            // BTNSubSection02
             // 
-            this.BTNSubSecontion02.BackgroundImage = belnodex.Properties.Resources.图01_02x;
-            this.BTNSubSecontion02.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.BTNSubSecontion02.FlatAppearance.BorderSize = 0;
-            this.BTNSubSecontion02.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BTNSubSecontion02.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.BTNSubSecontion02.ForeColor = System.Drawing.Color.Blue;
-            this.BTNSubSecontion02.Location = new System.Drawing.Point(8, 232);
-            this.BTNSubSecontion02.Name = "BTNSubSecontion02";
-            this.BTNSubSecontion02.Size = new System.Drawing.Size(360, 73);
-            this.BTNSubSecontion02.TabIndex = 49;
-            this.BTNSubSecontion02.UseVisualStyleBackColor = true;
-            this.BTNSubSecontion02.Click += new System.EventHandler(this.BTNSubSecontion02_Click);
-            this.BTNSubSecontion02.MouseEnter += new System.EventHandler(this.BTNSubSecontion02_MouseEnter);
+            this.BTNSubSection02.BackgroundImage = belnodex.Properties.Resources.图01_02x;
+            this.BTNSubSection02.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.BTNSubSection02.FlatAppearance.BorderSize = 0;
+            this.BTNSubSection02.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BTNSubSection02.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.BTNSubSection02.ForeColor = System.Drawing.Color.Blue;
+            this.BTNSubSection02.Location = new System.Drawing.Point(8, 232);
+            this.BTNSubSection02.Name = "BTNSubSection02";
+            this.BTNSubSection02.Size = new System.Drawing.Size(360, 73);
+            this.BTNSubSection02.TabIndex = 49;
+            this.BTNSubSection02.UseVisualStyleBackColor = true;
+            this.BTNSubSection02.Click += new System.EventHandler(this.BTNSubSection02_Click);
+            this.BTNSubSection02.MouseEnter += new System.EventHandler(this.BTNSubSection02_MouseEnter);
             // 
-            // BTNSubSecontion01
+            // BTNSubSection01
             // 
-            this.BTNSubSecontion01.BackgroundImage = belnodex.Properties.Resources.新注意力Apr22_注意力;
-            this.BTNSubSecontion01.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.BTNSubSecontion01.FlatAppearance.BorderSize = 0;
-            this.BTNSubSecontion01.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BTNSubSecontion01.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.BTNSubSecontion01.ForeColor = System.Drawing.Color.Blue;
-            this.BTNSubSecontion01.Location = new System.Drawing.Point(8, 159);
-            this.BTNSubSecontion01.Name = "BTNSubSecontion01";
-            this.BTNSubSecontion01.Size = new System.Drawing.Size(360, 73);
-            this.BTNSubSecontion01.TabIndex = 48;
-            this.BTNSubSecontion01.UseVisualStyleBackColor = true;
-            this.BTNSubSecontion01.Click += new System.EventHandler(this.BTNSubSecontion01_Click);
-            this.BTNSubSecontion01.MouseEnter += new System.EventHandler(this.BTNSubSecontion01_MouseEnter);
+            this.BTNSubSection01.BackgroundImage = belnodex.Properties.Resources.新注意力Apr22_注意力;
+            this.BTNSubSection01.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.BTNSubSection01.FlatAppearance.BorderSize = 0;
+            this.BTNSubSection01.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BTNSubSection01.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.BTNSubSection01.ForeColor = System.Drawing.Color.Blue;
+            this.BTNSubSection01.Location = new System.Drawing.Point(8, 159);
+            this.BTNSubSection01.Name = "BTNSubSection01";
+            this.BTNSubSection01.Size = new System.Drawing.Size(360, 73);
+            this.BTNSubSection01.TabIndex = 48;
+            this.BTNSubSection01.UseVisualStyleBackColor = true;
+            this.BTNSubSection01.Click += new System.EventHandler(this.BTNSubSection01_Click);
+            this.BTNSubSection01.MouseEnter += new System.EventHandler(this.BTNSubSection01_MouseEnter);
             // 
-            // SecionSummaryPCX
+            // SectionSummaryPBX
             // 
-            this.SecionSummaryPCX.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.SecionSummaryPCX.Image = belnodex.Properties.Resources.集中力栏目按钮替换_集中力_1;
-            this.SecionSummaryPCX.Location = new System.Drawing.Point(8, 84);
-            this.SecionSummaryPCX.Name = "SecionSummaryPCX";
-            this.SecionSummaryPCX.Size = new System.Drawing.Size(360, 62);
-            this.SecionSummaryPCX.TabIndex = 43;
-            this.SecionSummaryPCX.TabStop = false;
+            this.SectionSummaryPBX.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.SectionSummaryPBX.Image = belnodex.Properties.Resources.集中力栏目按钮替换_集中力_1;
+            this.SectionSummaryPBX.Location = new System.Drawing.Point(8, 84);
+            this.SectionSummaryPBX.Name = "SectionSummaryPBX";
+            this.SectionSummaryPBX.Size = new System.Drawing.Size(360, 62);
+            this.SectionSummaryPBX.TabIndex = 43;
+            this.SectionSummaryPBX.TabStop = false;
             // 
             // BTNBegin
             // 
@@ -1020,11 +1012,11 @@ namespace belnodex {
             this.BackgroundImage = belnodex.Properties.Resources.栏目背景_apr22;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(798, 555);
-            this.Controls.Add(this.BTNSubSecontion04);
-            this.Controls.Add(this.BTNSubSecontion03);
-            this.Controls.Add(this.BTNSubSecontion02);
-            this.Controls.Add(this.BTNSubSecontion01);
-            this.Controls.Add(this.SecionSummaryPCX);
+            this.Controls.Add(this.BTNSubSection04);
+            this.Controls.Add(this.BTNSubSection03);
+            this.Controls.Add(this.BTNSubSection02);
+            this.Controls.Add(this.BTNSubSection01);
+            this.Controls.Add(this.SectionSummaryPBX);
             this.Controls.Add(this.BTNBegin);
             this.Controls.Add(this.SectionButton07);
             this.Controls.Add(this.SectionButton06);
@@ -1043,7 +1035,7 @@ namespace belnodex {
             this.Text = "逍遥快速阅读训练软件";
             this.Load += new System.EventHandler(this.SectionForm_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SectionForm_FormClosed);
-            ((System.ComponentModel.ISupportInitialize)(this.SecionSummaryPCX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SectionSummaryPBX)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SubSectionDetailPBX)).EndInit();
             this.ResumeLayout(false);
         }

@@ -18,16 +18,16 @@ namespace belnodex.Tests
             try
             {
                 Assert.AreEqual(1, TestMain.Get<int>(section, "iSectionType"));
-                TestMain.Hover(section.Controls["BTNSubSecontion04"]);
+                TestMain.Hover(section.Controls["BTNSubSection04"]);
                 Assert.AreEqual(3, TestMain.Get<int>(section, "iSubSecType"));
-                TestMain.Click(section.Controls["BTNSubSecontion02"]);
+                TestMain.Click(section.Controls["BTNSubSection02"]);
                 Assert.AreEqual(1, TestMain.Get<int>(section, "iSubSecType"));
 
                 // A new category opens on its first exercise; hovering the current one keeps the choice.
                 TestMain.Hover(section.Controls["SectionButton06"]);
                 Assert.AreEqual(5, TestMain.Get<int>(section, "iSectionType"));
                 Assert.AreEqual(0, TestMain.Get<int>(section, "iSubSecType"));
-                TestMain.Click(section.Controls["BTNSubSecontion03"]);
+                TestMain.Click(section.Controls["BTNSubSection03"]);
                 TestMain.Hover(section.Controls["SectionButton06"]);
                 Assert.AreEqual(2, TestMain.Get<int>(section, "iSubSecType"));
                 TestMain.Click(section.Controls["SectionButton07"]);

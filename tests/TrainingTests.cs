@@ -64,7 +64,7 @@ namespace belnodex.Tests
 
             // Category 1, exercise 1: the unpacked movie goes to the Flash player for 60 s.
             TestMain.Click(section.Controls["SectionButton02"]);
-            TestMain.Click(section.Controls["BTNSubSecontion02"]);
+            TestMain.Click(section.Controls["BTNSubSection02"]);
             string movie = null;
             byte[] unpacked = null;
             Assert.IsTrue(TestMain.WhileModal(() => TestMain.Click(section.Controls["BTNBegin"]), () =>
@@ -118,7 +118,7 @@ namespace belnodex.Tests
             string text = TestMain.Content("special\\reading.txt", TestMain.Text(40));
             SectionForm section = new SectionForm(6, iMain);
             section.Show();
-            TestMain.Click(section.Controls["BTNSubSecontion04"]);
+            TestMain.Click(section.Controls["BTNSubSection04"]);
             int firstPage = 0, pages = 0, pageLines = 0;
             string page = null;
             bool answered = false, highlighted = false, stopped = false;

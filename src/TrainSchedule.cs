@@ -29,7 +29,7 @@ namespace belnodex
         }
         /// <summary>
         /// One step of a session. Slots never written by a plan keep the values set in
-        /// CrearTrainSchedule: NoneTrain, zeros and an empty filename.
+        /// ClearTrainSchedule: NoneTrain, zeros and an empty filename.
         /// </summary>
         public struct STrainItem
         {
@@ -59,7 +59,7 @@ namespace belnodex
         /// <summary>
         /// Suffix of every packed content file name in the plans.
         /// </summary>
-        const string sEnyc = ".JYFE";
+        const string sEncryptedExtension = ".JYFE";
         /// <summary>
         /// Picture files are always taken from this one folder, whatever the day or week.
         /// </summary>
@@ -159,7 +159,7 @@ namespace belnodex
             iSectionType = aSectionType;
             iSubSecType = aSubSecType;
 
-            // The struct array starts with null filenames; CrearTrainSchedule gives every slot an
+            // The struct array starts with null filenames; ClearTrainSchedule gives every slot an
             // empty string before any slot is read.
             iDayTrainItems = new STrainItem[MAXTrainItemsCount];
 
@@ -291,8 +291,7 @@ namespace belnodex
             }
             else
             {
-                // The first argument 2 equals ETrainType.TrainRead.
-                iTrainReadForm.TakeOneTrainStep(2, iDayTrainItems[iCurrentTrainStep].subReadType, fn, iDayTrainItems[iCurrentTrainStep].readMillisecond);
+                iTrainReadForm.TakeOneTrainStep((int)ETrainType.TrainRead, iDayTrainItems[iCurrentTrainStep].subReadType, fn, iDayTrainItems[iCurrentTrainStep].readMillisecond);
             }
 
             // Progress is stored only in the daily plan, and only after a read step has been
@@ -323,9 +322,8 @@ namespace belnodex
             if (CheckFileName(fn) == false)
                 return false;
 
-            // 1 equals ETrainType.TrainFlash. Flash steps have no read mode or read time, so -1 is
-            // passed for both.
-            iTrainReadForm.TakeOneTrainStep(1, -1, fn, -1);
+            // Flash steps have no read mode or read time, so -1 is passed for both.
+            iTrainReadForm.TakeOneTrainStep((int)ETrainType.TrainFlash, -1, fn, -1);
 
             return true;
         }
@@ -344,8 +342,8 @@ namespace belnodex
             if (CheckFileName(fn) == false)
                 return false;
 
-            // 0 equals ETrainType.TrainPicture; -1 stands for no read mode and no read time.
-            iTrainReadForm.TakeOneTrainStep(0, -1, fn, -1);
+            // -1 stands for no read mode and no read time.
+            iTrainReadForm.TakeOneTrainStep((int)ETrainType.TrainPicture, -1, fn, -1);
 
             return true;
         }
@@ -367,7 +365,7 @@ namespace belnodex
         {
             // Clearing first guarantees that every slot after a plan's last entry reads as empty,
             // which is how the session knows where to stop.
-            CrearTrainSchedule();
+            ClearTrainSchedule();
 
             // Day 0 takes the single-exercise branch like negative days, even though TakeReadTrain
             // still builds and decrypts a path for its packed default text.
@@ -408,28 +406,28 @@ namespace belnodex
                             iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 120;
-                            iDayTrainItems[0].filename = "jzl" + sEnyc;
+                            iDayTrainItems[0].filename = "jzl" + sEncryptedExtension;
                             break;
 
                         case 1:
                             iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 120;
-                            iDayTrainItems[0].filename = "ns3" + sEnyc;
+                            iDayTrainItems[0].filename = "ns3" + sEncryptedExtension;
                             break;
 
                         case 2:
                             iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 120;
-                            iDayTrainItems[0].filename = "ns5" + sEnyc;
+                            iDayTrainItems[0].filename = "ns5" + sEncryptedExtension;
                             break;
 
                         case 3:
                             iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 120;
-                            iDayTrainItems[0].filename = "ns2" + sEnyc;
+                            iDayTrainItems[0].filename = "ns2" + sEncryptedExtension;
                             break;
                     }
                     break;
@@ -443,28 +441,28 @@ namespace belnodex
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 120;
-                            iDayTrainItems[0].filename = "sdfm" + sEnyc;
+                            iDayTrainItems[0].filename = "sdfm" + sEncryptedExtension;
                             break;
 
                         case 1:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "lrfm" + sEnyc;
+                            iDayTrainItems[0].filename = "lrfm" + sEncryptedExtension;
                             break;
 
                         case 2:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "tdfm" + sEnyc;
+                            iDayTrainItems[0].filename = "tdfm" + sEncryptedExtension;
                             break;
 
                         case 3:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "djfm" + sEnyc;
+                            iDayTrainItems[0].filename = "djfm" + sEncryptedExtension;
                             break;
                     }
                     break;
@@ -477,28 +475,28 @@ namespace belnodex
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "ywfm" + sEnyc;
+                            iDayTrainItems[0].filename = "ywfm" + sEncryptedExtension;
                             break;
 
                         case 1:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "ywsfm" + sEnyc;
+                            iDayTrainItems[0].filename = "ywsfm" + sEncryptedExtension;
                             break;
 
                         case 2:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "szfm" + sEnyc;
+                            iDayTrainItems[0].filename = "szfm" + sEncryptedExtension;
                             break;
 
                         case 3:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "szsfm" + sEnyc;
+                            iDayTrainItems[0].filename = "szsfm" + sEncryptedExtension;
                             break;
                     }
                     break;
@@ -512,14 +510,14 @@ namespace belnodex
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "kdfm" + sEnyc;
+                            iDayTrainItems[0].filename = "kdfm" + sEncryptedExtension;
                             break;
 
                         case 1:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "fwfm" + sEnyc;
+                            iDayTrainItems[0].filename = "fwfm" + sEncryptedExtension;
                             break;
 
                         // A picture step even though the file name matches the flash pattern of
@@ -529,14 +527,14 @@ namespace belnodex
                             iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 20;
-                            iDayTrainItems[0].filename = "ysfm" + sEnyc;
+                            iDayTrainItems[0].filename = "ysfm" + sEncryptedExtension;
                             break;
 
                         case 3:
                             iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 20;
-                            iDayTrainItems[0].filename = "ynfm" + sEnyc;
+                            iDayTrainItems[0].filename = "ynfm" + sEncryptedExtension;
                             break;
                     }
                     break;
@@ -550,28 +548,28 @@ namespace belnodex
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "jzfk" + sEnyc;
+                            iDayTrainItems[0].filename = "jzfk" + sEncryptedExtension;
                             break;
 
                         case 1:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "jzfh" + sEnyc;
+                            iDayTrainItems[0].filename = "jzfh" + sEncryptedExtension;
                             break;
 
                         case 2:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "jzft" + sEnyc;
+                            iDayTrainItems[0].filename = "jzft" + sEncryptedExtension;
                             break;
 
                         case 3:
                             iDayTrainItems[0].trainType = ETrainType.TrainFlash;
                             iDayTrainItems[0].subReadType = -1;
                             iDayTrainItems[0].seconds = 60;
-                            iDayTrainItems[0].filename = "jzwz" + sEnyc;
+                            iDayTrainItems[0].filename = "jzwz" + sEncryptedExtension;
                             break;
                     }
                     break;
@@ -583,7 +581,7 @@ namespace belnodex
                     {
                         case 0:
                             // Modes 1 and 2 below set no read time, so they pass the 0 left by
-                            // CrearTrainSchedule.
+                            // ClearTrainSchedule.
                             iDayTrainItems[0].trainType = ETrainType.TrainRead;
                             iDayTrainItems[0].subReadType = 0;
                             iDayTrainItems[0].seconds = 0;
@@ -668,9 +666,6 @@ namespace belnodex
             if (iDay <= 0)
             {
                 FLASHPATH = mainflash;
-                DOCUMENTPATH = "";
-                // The final value is the main folder; the empty string assigned just before is
-                // overwritten.
                 DOCUMENTPATH = mainflash;
                 return;
             }
@@ -753,27 +748,27 @@ namespace belnodex
                 case 1:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon1" + sEnyc;
+                    iDayTrainItems[0].filename = "comon1" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     // The only plan entry with a fixed reading time. subReadType -1 takes the
                     // Static_Read_Begin path, and the 180 s restarts the timer. The next slot is
@@ -781,7 +776,7 @@ namespace belnodex
                     iDayTrainItems[6].trainType = ETrainType.TrainRead;
                     iDayTrainItems[6].subReadType = -1;
                     iDayTrainItems[6].seconds = 180;
-                    iDayTrainItems[6].filename = "arcon" + sEnyc;
+                    iDayTrainItems[6].filename = "arcon" + sEncryptedExtension;
                     break;
                 // Days 2 to 7 end with two untimed reads of the same text at different speeds.
                 // After the first one the session waits for an outside call to
@@ -789,47 +784,47 @@ namespace belnodex
                 case 2:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon2" + sEnyc;
+                    iDayTrainItems[0].filename = "comon2" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     // Read steps leave seconds at 0, so the timer stays stopped after each is
                     // shown. Timed part of day 2: 180 + 120 + 120 + 5 × 60 = 720 s.
                     iDayTrainItems[8].trainType = ETrainType.TrainRead;
                     iDayTrainItems[8].subReadType = 1;
                     iDayTrainItems[8].readMillisecond = 500;
-                    iDayTrainItems[8].filename = "arctw" + sEnyc;
+                    iDayTrainItems[8].filename = "arctw" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainRead;
                     iDayTrainItems[9].subReadType = 1;
                     iDayTrainItems[9].readMillisecond = 400;
-                    iDayTrainItems[9].filename = "arctw" + sEnyc;
+                    iDayTrainItems[9].filename = "arctw" + sEncryptedExtension;
 
                     break;
 
@@ -838,184 +833,184 @@ namespace belnodex
                 case 3:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon3" + sEnyc;
+                    iDayTrainItems[0].filename = "comon3" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[8].seconds = 60;
-                    iDayTrainItems[8].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[8].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[9].seconds = 60;
-                    iDayTrainItems[9].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[9].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzft" + sEnyc;
+                    iDayTrainItems[10].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[11].filename = "jzwz" + sEncryptedExtension;
 
                     // The same text is read twice, first at 500 ms and then at 400 ms.
                     iDayTrainItems[12].trainType = ETrainType.TrainRead;
                     iDayTrainItems[12].subReadType = 1;
                     iDayTrainItems[12].readMillisecond = 500;
-                    iDayTrainItems[12].filename = "dothr" + sEnyc;
+                    iDayTrainItems[12].filename = "dothr" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainRead;
                     iDayTrainItems[13].subReadType = 1;
                     iDayTrainItems[13].readMillisecond = 400;
-                    iDayTrainItems[13].filename = "dothr" + sEnyc;
+                    iDayTrainItems[13].filename = "dothr" + sEncryptedExtension;
                     break;
 
                 // Day 4 switches the reads to mode 2, at 600 ms and then 400 ms.
                 case 4:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon4" + sEnyc;
+                    iDayTrainItems[0].filename = "comon4" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[8].seconds = 60;
-                    iDayTrainItems[8].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[8].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[9].seconds = 60;
-                    iDayTrainItems[9].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[9].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzft" + sEnyc;
+                    iDayTrainItems[10].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[11].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainRead;
                     iDayTrainItems[12].subReadType = 2;
                     iDayTrainItems[12].readMillisecond = 600;
-                    iDayTrainItems[12].filename = "dothu" + sEnyc;
+                    iDayTrainItems[12].filename = "dothu" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainRead;
                     iDayTrainItems[13].subReadType = 2;
                     iDayTrainItems[13].readMillisecond = 400;
-                    iDayTrainItems[13].filename = "dothu" + sEnyc;
+                    iDayTrainItems[13].filename = "dothu" + sEncryptedExtension;
                     break;
 
                 // Day 5 has the same steps as day 4 with its own text.
                 case 5:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon5" + sEnyc;
+                    iDayTrainItems[0].filename = "comon5" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[8].seconds = 60;
-                    iDayTrainItems[8].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[8].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[9].seconds = 60;
-                    iDayTrainItems[9].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[9].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzft" + sEnyc;
+                    iDayTrainItems[10].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[11].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainRead;
                     iDayTrainItems[12].subReadType = 2;
                     iDayTrainItems[12].readMillisecond = 600;
-                    iDayTrainItems[12].filename = "pafri" + sEnyc;
+                    iDayTrainItems[12].filename = "pafri" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainRead;
                     iDayTrainItems[13].subReadType = 2;
                     iDayTrainItems[13].readMillisecond = 400;
-                    iDayTrainItems[13].filename = "pafri" + sEnyc;
+                    iDayTrainItems[13].filename = "pafri" + sEncryptedExtension;
                     break;
 
                 // Days 6 and 7 cut slots 8 to 11 to 30 s each. Timed part: 180 + 120 + 120 + 5 ×
@@ -1023,123 +1018,123 @@ namespace belnodex
                 case 6:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon6" + sEnyc;
+                    iDayTrainItems[0].filename = "comon6" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[8].seconds = 30;
-                    iDayTrainItems[8].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[8].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[9].seconds = 30;
-                    iDayTrainItems[9].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[9].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 30;
-                    iDayTrainItems[10].filename = "jzft" + sEnyc;
+                    iDayTrainItems[10].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 30;
-                    iDayTrainItems[11].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[11].filename = "jzwz" + sEncryptedExtension;
 
                     // The two reads switch modes: mode 2 at 400 ms, then mode 3 at 600 ms.
                     iDayTrainItems[12].trainType = ETrainType.TrainRead;
                     iDayTrainItems[12].subReadType = 2;
                     iDayTrainItems[12].readMillisecond = 400;
-                    iDayTrainItems[12].filename = "pasat" + sEnyc;
+                    iDayTrainItems[12].filename = "pasat" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainRead;
                     iDayTrainItems[13].subReadType = 3;
                     iDayTrainItems[13].readMillisecond = 600;
-                    iDayTrainItems[13].filename = "pasat" + sEnyc;
+                    iDayTrainItems[13].filename = "pasat" + sEncryptedExtension;
                     break;
 
                 // Day 7 has the same steps and times as day 6 with its own text.
                 case 7:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "comon7" + sEnyc;
+                    iDayTrainItems[0].filename = "comon7" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "jzl" + sEnyc;
+                    iDayTrainItems[1].filename = "jzl" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[8].seconds = 30;
-                    iDayTrainItems[8].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[8].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[9].seconds = 30;
-                    iDayTrainItems[9].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[9].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 30;
-                    iDayTrainItems[10].filename = "jzft" + sEnyc;
+                    iDayTrainItems[10].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 30;
-                    iDayTrainItems[11].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[11].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainRead;
                     iDayTrainItems[12].subReadType = 2;
                     iDayTrainItems[12].readMillisecond = 400;
-                    iDayTrainItems[12].filename = "pasun" + sEnyc;
+                    iDayTrainItems[12].filename = "pasun" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainRead;
                     iDayTrainItems[13].subReadType = 3;
                     iDayTrainItems[13].readMillisecond = 600;
-                    iDayTrainItems[13].filename = "pasun" + sEnyc;
+                    iDayTrainItems[13].filename = "pasun" + sEncryptedExtension;
                     break;
             }
         }
@@ -1158,61 +1153,61 @@ namespace belnodex
                 case 1:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw1" + sEnyc;
+                    iDayTrainItems[0].filename = "contw1" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 60;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 60;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 60;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "ywfm" + sEnyc;
+                    iDayTrainItems[6].filename = "ywfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "szfm" + sEnyc;
+                    iDayTrainItems[7].filename = "szfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[8].seconds = 60;
-                    iDayTrainItems[8].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[8].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[9].seconds = 60;
-                    iDayTrainItems[9].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[9].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzft" + sEnyc;
+                    iDayTrainItems[10].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[11].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainRead;
                     iDayTrainItems[12].subReadType = 3;
                     iDayTrainItems[12].readMillisecond = 800;
-                    iDayTrainItems[12].filename = "arcon" + sEnyc;
+                    iDayTrainItems[12].filename = "arcon" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainRead;
                     iDayTrainItems[13].subReadType = 3;
                     iDayTrainItems[13].readMillisecond = 600;
-                    iDayTrainItems[13].filename = "arcon" + sEnyc;
+                    iDayTrainItems[13].filename = "arcon" + sEncryptedExtension;
                     break;
 
                 // From day 2 on the timed part is 180 + 120 + 120 + 3 × 10 + 2 × 60 + 2 × 10 + 4 ×
@@ -1220,421 +1215,421 @@ namespace belnodex
                 case 2:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw2" + sEnyc;
+                    iDayTrainItems[0].filename = "contw2" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     // Cut from 60 s in the first week to 10 s; slots 4 and 5 get the same.
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     // Two 10 s picture steps among the flash steps. They resolve under the images
                     // folder like every picture.
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     // The read mode changes between the two passes: mode 4 at 1000 ms, then mode 3
                     // at 600 ms.
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 4;
                     iDayTrainItems[14].readMillisecond = 1000;
-                    iDayTrainItems[14].filename = "arctw" + sEnyc;
+                    iDayTrainItems[14].filename = "arctw" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 600;
-                    iDayTrainItems[15].filename = "arctw" + sEnyc;
+                    iDayTrainItems[15].filename = "arctw" + sEncryptedExtension;
                     break;
 
                 // Day 3 matches day 2 step for step, with its own text.
                 case 3:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw3" + sEnyc;
+                    iDayTrainItems[0].filename = "contw3" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 4;
                     iDayTrainItems[14].readMillisecond = 1000;
-                    iDayTrainItems[14].filename = "dothr" + sEnyc;
+                    iDayTrainItems[14].filename = "dothr" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 600;
-                    iDayTrainItems[15].filename = "dothr" + sEnyc;
+                    iDayTrainItems[15].filename = "dothr" + sEncryptedExtension;
                     break;
 
                 // Day 4 reads both passes in mode 4, at 1000 ms and then 800 ms.
                 case 4:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw4" + sEnyc;
+                    iDayTrainItems[0].filename = "contw4" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 4;
                     iDayTrainItems[14].readMillisecond = 1000;
-                    iDayTrainItems[14].filename = "dothu" + sEnyc;
+                    iDayTrainItems[14].filename = "dothu" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 4;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "dothu" + sEnyc;
+                    iDayTrainItems[15].filename = "dothu" + sEncryptedExtension;
                     break;
 
                 // Days 5 to 7 switch the 120 s picture in slot 1.
                 case 5:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw5" + sEnyc;
+                    iDayTrainItems[0].filename = "contw5" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     // Here the read time rises between passes, from 800 ms to 1000 ms, the reverse
                     // of the earlier days.
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 4;
                     iDayTrainItems[14].readMillisecond = 800;
-                    iDayTrainItems[14].filename = "pafri" + sEnyc;
+                    iDayTrainItems[14].filename = "pafri" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 4;
                     iDayTrainItems[15].readMillisecond = 1000;
-                    iDayTrainItems[15].filename = "pafri" + sEnyc;
+                    iDayTrainItems[15].filename = "pafri" + sEncryptedExtension;
                     break;
 
                 // Day 6 reads twice in mode 5, at 1000 ms and then 800 ms.
                 case 6:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw6" + sEnyc;
+                    iDayTrainItems[0].filename = "contw6" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 5;
                     iDayTrainItems[14].readMillisecond = 1000;
-                    iDayTrainItems[14].filename = "pasat" + sEnyc;
+                    iDayTrainItems[14].filename = "pasat" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 5;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "pasat" + sEnyc;
+                    iDayTrainItems[15].filename = "pasat" + sEncryptedExtension;
                     break;
 
                 // Day 7 reads twice in mode 5, at 800 ms and then 1000 ms.
                 case 7:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "contw7" + sEnyc;
+                    iDayTrainItems[0].filename = "contw7" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 5;
                     iDayTrainItems[14].readMillisecond = 800;
-                    iDayTrainItems[14].filename = "pasun" + sEnyc;
+                    iDayTrainItems[14].filename = "pasun" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 5;
                     iDayTrainItems[15].readMillisecond = 1000;
-                    iDayTrainItems[15].filename = "pasun" + sEnyc;
+                    iDayTrainItems[15].filename = "pasun" + sEncryptedExtension;
 
                     break;
             }
@@ -1654,71 +1649,71 @@ namespace belnodex
                 case 1:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe1" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe1" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     // The daily plan's first read time above one second; both passes read the same
                     // text.
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "arcon" + sEnyc;
+                    iDayTrainItems[14].filename = "arcon" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 1200;
-                    iDayTrainItems[15].filename = "arcon" + sEnyc;
+                    iDayTrainItems[15].filename = "arcon" + sEncryptedExtension;
 
                     break;
 
@@ -1726,293 +1721,293 @@ namespace belnodex
                 case 2:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe2" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe2" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns2" + sEnyc;
+                    iDayTrainItems[1].filename = "ns2" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "arctw" + sEnyc;
+                    iDayTrainItems[14].filename = "arctw" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 1200;
-                    iDayTrainItems[15].filename = "arctw" + sEnyc;
+                    iDayTrainItems[15].filename = "arctw" + sEncryptedExtension;
                     break;
 
                 // Day 3 has 17 steps. The third read repeats the first pass, mode 6 at 1800 ms.
                 case 3:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe3" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe3" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns2" + sEnyc;
+                    iDayTrainItems[1].filename = "ns2" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "dothr" + sEnyc;
+                    iDayTrainItems[14].filename = "dothr" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 1500;
-                    iDayTrainItems[15].filename = "dothr" + sEnyc;
+                    iDayTrainItems[15].filename = "dothr" + sEncryptedExtension;
 
                     // A third pass on the same text; after it, slot 17 is empty and the session
                     // closes on the next call.
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 6;
                     iDayTrainItems[16].readMillisecond = 1800;
-                    iDayTrainItems[16].filename = "dothr" + sEnyc;
+                    iDayTrainItems[16].filename = "dothr" + sEncryptedExtension;
                     break;
 
                 // Day 4 has the same three-pass pattern as day 3, with the middle pass at 1200 ms.
                 case 4:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe4" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe4" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns2" + sEnyc;
+                    iDayTrainItems[1].filename = "ns2" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "dothu" + sEnyc;
+                    iDayTrainItems[14].filename = "dothu" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 1200;
-                    iDayTrainItems[15].filename = "dothu" + sEnyc;
+                    iDayTrainItems[15].filename = "dothu" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 6;
                     iDayTrainItems[16].readMillisecond = 1800;
-                    iDayTrainItems[16].filename = "dothu" + sEnyc;
+                    iDayTrainItems[16].filename = "dothu" + sEncryptedExtension;
                     break;
 
                 // Day 5's third pass reads at 1500 ms instead of repeating 1800 ms.
                 case 5:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe5" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe5" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns2" + sEnyc;
+                    iDayTrainItems[1].filename = "ns2" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "pafri" + sEnyc;
+                    iDayTrainItems[14].filename = "pafri" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 1200;
-                    iDayTrainItems[15].filename = "pafri" + sEnyc;
+                    iDayTrainItems[15].filename = "pafri" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 6;
                     iDayTrainItems[16].readMillisecond = 1500;
-                    iDayTrainItems[16].filename = "pafri" + sEnyc;
+                    iDayTrainItems[16].filename = "pafri" + sEncryptedExtension;
                     break;
 
                 // Days 6 and 7 return to the picture used in the second week. The passes run mode
@@ -2020,148 +2015,148 @@ namespace belnodex
                 case 6:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe6" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe6" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1500;
-                    iDayTrainItems[14].filename = "pasat" + sEnyc;
+                    iDayTrainItems[14].filename = "pasat" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "pasat" + sEnyc;
+                    iDayTrainItems[15].filename = "pasat" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 7;
                     iDayTrainItems[16].readMillisecond = 1800;
-                    iDayTrainItems[16].filename = "pasat" + sEnyc;
+                    iDayTrainItems[16].filename = "pasat" + sEncryptedExtension;
                     break;
 
                 // Day 7 matches day 6 step for step, with its own text.
                 case 7:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conwe7" + sEnyc;
+                    iDayTrainItems[0].filename = "conwe7" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 6;
                     iDayTrainItems[14].readMillisecond = 1500;
-                    iDayTrainItems[14].filename = "pasun" + sEnyc;
+                    iDayTrainItems[14].filename = "pasun" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "pasun" + sEnyc;
+                    iDayTrainItems[15].filename = "pasun" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 7;
                     iDayTrainItems[16].readMillisecond = 1800;
-                    iDayTrainItems[16].filename = "pasun" + sEnyc;
+                    iDayTrainItems[16].filename = "pasun" + sEncryptedExtension;
 
                     break;
             }
@@ -2179,76 +2174,76 @@ namespace belnodex
                 case 1:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu1" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu1" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     // Mode 7 at 2200 ms, then mode 3 at 800 ms, then mode 6 at 1500 ms, all on the
                     // same text.
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 2200;
-                    iDayTrainItems[14].filename = "arcon" + sEnyc;
+                    iDayTrainItems[14].filename = "arcon" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "arcon" + sEnyc;
+                    iDayTrainItems[15].filename = "arcon" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 6;
                     iDayTrainItems[16].readMillisecond = 1500;
-                    iDayTrainItems[16].filename = "arcon" + sEnyc;
+                    iDayTrainItems[16].filename = "arcon" + sEncryptedExtension;
 
                     break;
 
@@ -2257,74 +2252,74 @@ namespace belnodex
                 case 2:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu2" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu2" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "arctw" + sEnyc;
+                    iDayTrainItems[14].filename = "arctw" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "arctw" + sEnyc;
+                    iDayTrainItems[15].filename = "arctw" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 6;
                     iDayTrainItems[16].readMillisecond = 1200;
-                    iDayTrainItems[16].filename = "arctw" + sEnyc;
+                    iDayTrainItems[16].filename = "arctw" + sEncryptedExtension;
 
                     break;
 
@@ -2332,150 +2327,150 @@ namespace belnodex
                 case 3:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu3" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu3" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     // Mode 7 opens and closes this day: 1800 ms, then mode 3 at 800 ms, then mode
                     // 7 again at 1500 ms.
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "dothr" + sEnyc;
+                    iDayTrainItems[14].filename = "dothr" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "dothr" + sEnyc;
+                    iDayTrainItems[15].filename = "dothr" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 7;
                     iDayTrainItems[16].readMillisecond = 1500;
-                    iDayTrainItems[16].filename = "dothr" + sEnyc;
+                    iDayTrainItems[16].filename = "dothr" + sEncryptedExtension;
                     break;
 
                 // Day 4 matches day 3 with its own text.
                 case 4:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu4" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu4" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "dothu" + sEnyc;
+                    iDayTrainItems[14].filename = "dothu" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 3;
                     iDayTrainItems[15].readMillisecond = 800;
-                    iDayTrainItems[15].filename = "dothu" + sEnyc;
+                    iDayTrainItems[15].filename = "dothu" + sEncryptedExtension;
 
                     iDayTrainItems[16].trainType = ETrainType.TrainRead;
                     iDayTrainItems[16].subReadType = 7;
                     iDayTrainItems[16].readMillisecond = 1500;
-                    iDayTrainItems[16].filename = "dothu" + sEnyc;
+                    iDayTrainItems[16].filename = "dothu" + sEncryptedExtension;
 
                     break;
 
@@ -2483,70 +2478,70 @@ namespace belnodex
                 case 5:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu5" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu5" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     // Both passes take 1800 ms, first in mode 7 and then in mode 6.
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "pafri" + sEnyc;
+                    iDayTrainItems[14].filename = "pafri" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 6;
                     iDayTrainItems[15].readMillisecond = 1800;
-                    iDayTrainItems[15].filename = "pafri" + sEnyc;
+                    iDayTrainItems[15].filename = "pafri" + sEncryptedExtension;
 
                     break;
 
@@ -2554,69 +2549,69 @@ namespace belnodex
                 case 6:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu6" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu6" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns5" + sEnyc;
+                    iDayTrainItems[1].filename = "ns5" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 1800;
-                    iDayTrainItems[14].filename = "pasat" + sEnyc;
+                    iDayTrainItems[14].filename = "pasat" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 6;
                     iDayTrainItems[15].readMillisecond = 1500;
-                    iDayTrainItems[15].filename = "pasat" + sEnyc;
+                    iDayTrainItems[15].filename = "pasat" + sEncryptedExtension;
 
                     break;
 
@@ -2624,69 +2619,69 @@ namespace belnodex
                 case 7:
                     iDayTrainItems[0].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[0].seconds = 180;
-                    iDayTrainItems[0].filename = "conxu7" + sEnyc;
+                    iDayTrainItems[0].filename = "conxu7" + sEncryptedExtension;
 
                     iDayTrainItems[1].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[1].seconds = 120;
-                    iDayTrainItems[1].filename = "ns3" + sEnyc;
+                    iDayTrainItems[1].filename = "ns3" + sEncryptedExtension;
 
                     iDayTrainItems[2].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[2].seconds = 120;
-                    iDayTrainItems[2].filename = "sdfm" + sEnyc;
+                    iDayTrainItems[2].filename = "sdfm" + sEncryptedExtension;
 
                     iDayTrainItems[3].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[3].seconds = 10;
-                    iDayTrainItems[3].filename = "lrfm" + sEnyc;
+                    iDayTrainItems[3].filename = "lrfm" + sEncryptedExtension;
 
                     iDayTrainItems[4].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[4].seconds = 10;
-                    iDayTrainItems[4].filename = "tdfm" + sEnyc;
+                    iDayTrainItems[4].filename = "tdfm" + sEncryptedExtension;
 
                     iDayTrainItems[5].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[5].seconds = 10;
-                    iDayTrainItems[5].filename = "djfm" + sEnyc;
+                    iDayTrainItems[5].filename = "djfm" + sEncryptedExtension;
 
                     iDayTrainItems[6].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[6].seconds = 60;
-                    iDayTrainItems[6].filename = "kdfm" + sEnyc;
+                    iDayTrainItems[6].filename = "kdfm" + sEncryptedExtension;
 
                     iDayTrainItems[7].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[7].seconds = 60;
-                    iDayTrainItems[7].filename = "fwfm" + sEnyc;
+                    iDayTrainItems[7].filename = "fwfm" + sEncryptedExtension;
 
                     iDayTrainItems[8].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[8].seconds = 10;
-                    iDayTrainItems[8].filename = "ysfm" + sEnyc;
+                    iDayTrainItems[8].filename = "ysfm" + sEncryptedExtension;
 
                     iDayTrainItems[9].trainType = ETrainType.TrainPicture;
                     iDayTrainItems[9].seconds = 10;
-                    iDayTrainItems[9].filename = "ynfm" + sEnyc;
+                    iDayTrainItems[9].filename = "ynfm" + sEncryptedExtension;
 
                     iDayTrainItems[10].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[10].seconds = 60;
-                    iDayTrainItems[10].filename = "jzfk" + sEnyc;
+                    iDayTrainItems[10].filename = "jzfk" + sEncryptedExtension;
 
                     iDayTrainItems[11].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[11].seconds = 60;
-                    iDayTrainItems[11].filename = "jzfh" + sEnyc;
+                    iDayTrainItems[11].filename = "jzfh" + sEncryptedExtension;
 
                     iDayTrainItems[12].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[12].seconds = 60;
-                    iDayTrainItems[12].filename = "jzft" + sEnyc;
+                    iDayTrainItems[12].filename = "jzft" + sEncryptedExtension;
 
                     iDayTrainItems[13].trainType = ETrainType.TrainFlash;
                     iDayTrainItems[13].seconds = 60;
-                    iDayTrainItems[13].filename = "jzwz" + sEnyc;
+                    iDayTrainItems[13].filename = "jzwz" + sEncryptedExtension;
 
                     iDayTrainItems[14].trainType = ETrainType.TrainRead;
                     iDayTrainItems[14].subReadType = 7;
                     iDayTrainItems[14].readMillisecond = 1500;
-                    iDayTrainItems[14].filename = "pasun" + sEnyc;
+                    iDayTrainItems[14].filename = "pasun" + sEncryptedExtension;
 
                     iDayTrainItems[15].trainType = ETrainType.TrainRead;
                     iDayTrainItems[15].subReadType = 6;
                     iDayTrainItems[15].readMillisecond = 1200;
-                    iDayTrainItems[15].filename = "pasun" + sEnyc;
+                    iDayTrainItems[15].filename = "pasun" + sEncryptedExtension;
 
                     break;
 
@@ -2747,7 +2742,7 @@ namespace belnodex
         /// Resets every slot to the empty state that TakeCurrentTrainStep treats as the end of the
         /// session: NoneTrain, zero times and an empty, non-null filename.
         /// </summary>
-        void CrearTrainSchedule()
+        void ClearTrainSchedule()
         {
             // Covers the whole array, not just the slots the last plan used, so no entry from an
             // earlier plan can survive.

@@ -41,7 +41,7 @@ namespace belnodex
         private TrainSchedule iTrainSchedule;   //---For All read trains
         public RichTextBox RTBDebug;
         private AxShockwaveFlashObjects.AxShockwaveFlash axShockwaveFlash1;
-        Image immagine = null;
+        Image iPicture = null;
 
         //---Constructor
         /// <param name="aDay">训练天数=day; =0 for user; -1 for StrongTrain; 0表示不起用TrainSchedule，-1表示4合1强化训练</param>
@@ -73,26 +73,26 @@ namespace belnodex
         /// </summary>
         public void TakeOneTrainStep(int aTrainType, int aSubReadType, string aFileName, int aReadMillisecond)
         {
-            if (aTrainType == 0)        //---Picture train
+            if (aTrainType == (int)TrainSchedule.ETrainType.TrainPicture)
                 Picture_Begin(aFileName);
-            else if (aTrainType == 1)   //---Flash train
+            else if (aTrainType == (int)TrainSchedule.ETrainType.TrainFlash)
                 Flash_Begin(aFileName);
-            else if (aTrainType == 2)   //---Reading train, 8 kinds
+            else if (aTrainType == (int)TrainSchedule.ETrainType.TrainRead)   //---Reading train, 8 kinds
                 Read_Begin(aSubReadType, aFileName, aReadMillisecond);
         }
 
         private void Picture_Begin(string aFileName)
         {
             Picture_SetControls();
-            if (immagine != null)
+            if (iPicture != null)
             {
                 // Cleared first, as in FormClosing, so the form never paints a disposed image.
                 BackgroundImage = null;
-                immagine.Dispose();
-                immagine = null;
+                iPicture.Dispose();
+                iPicture = null;
             }
-            immagine = Image.FromFile(aFileName);
-            BackgroundImage = immagine;                    //---Set BackgroundImage
+            iPicture = Image.FromFile(aFileName);
+            BackgroundImage = iPicture;                    //---Set BackgroundImage
         }
 
         private void Picture_SetControls()
@@ -411,10 +411,10 @@ namespace belnodex
             // The background is cleared before the image is disposed, so the form never paints an
             // image that has already been disposed.
             BackgroundImage = null;
-            if (immagine != null)
+            if (iPicture != null)
             {
-                immagine.Dispose();
-                immagine = null;
+                iPicture.Dispose();
+                iPicture = null;
             }
             // This pairs with AddMessageFilter in Load. Otherwise the application keeps calling
             // this form after it closes.

@@ -15,43 +15,43 @@ namespace belnodex
 
         private void InitializeComponent()
         {
-            this.button1 = new NoFocusCueButton();
-            this.button2 = new NoFocusCueButton();
-            this.button3 = new NoFocusCueButton();
+            this.BtnSite = new NoFocusCueButton();
+            this.BtnPurchase = new NoFocusCueButton();
+            this.BtnHelp = new NoFocusCueButton();
             this.SuspendLayout();
             // 
-            // button1
+            // BtnSite
             // 
-            this.button1.BackgroundImage = global::belnodex.Properties.Resources.出错_01官方网站y;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.Location = new System.Drawing.Point(57, 137);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(65, 60);
-            this.button1.TabIndex = 1;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.BtnSite.BackgroundImage = global::belnodex.Properties.Resources.出错_01官方网站y;
+            this.BtnSite.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnSite.Location = new System.Drawing.Point(57, 137);
+            this.BtnSite.Name = "BtnSite";
+            this.BtnSite.Size = new System.Drawing.Size(65, 60);
+            this.BtnSite.TabIndex = 1;
+            this.BtnSite.UseVisualStyleBackColor = true;
+            this.BtnSite.Click += new System.EventHandler(this.BtnSite_Click);
             // 
-            // button2
+            // BtnPurchase
             // 
-            this.button2.BackgroundImage = global::belnodex.Properties.Resources.出错_01在线购买y;
-            this.button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button2.Location = new System.Drawing.Point(154, 137);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(65, 60);
-            this.button2.TabIndex = 2;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.BtnPurchase.BackgroundImage = global::belnodex.Properties.Resources.出错_01在线购买y;
+            this.BtnPurchase.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnPurchase.Location = new System.Drawing.Point(154, 137);
+            this.BtnPurchase.Name = "BtnPurchase";
+            this.BtnPurchase.Size = new System.Drawing.Size(65, 60);
+            this.BtnPurchase.TabIndex = 2;
+            this.BtnPurchase.UseVisualStyleBackColor = true;
+            this.BtnPurchase.Click += new System.EventHandler(this.BtnPurchase_Click);
             // 
-            // button3
+            // BtnHelp
             // 
-            this.button3.BackgroundImage = global::belnodex.Properties.Resources.出错_01帮助信息y;
-            this.button3.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button3.Location = new System.Drawing.Point(251, 137);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(65, 60);
-            this.button3.TabIndex = 3;
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.BtnHelp.BackgroundImage = global::belnodex.Properties.Resources.出错_01帮助信息y;
+            this.BtnHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnHelp.Location = new System.Drawing.Point(251, 137);
+            this.BtnHelp.Name = "BtnHelp";
+            this.BtnHelp.Size = new System.Drawing.Size(65, 60);
+            this.BtnHelp.TabIndex = 3;
+            this.BtnHelp.UseVisualStyleBackColor = true;
+            this.BtnHelp.Click += new System.EventHandler(this.BtnHelp_Click);
             // 
             // ErrorForNoDog
             // 
@@ -60,9 +60,9 @@ namespace belnodex
             this.BackgroundImage = global::belnodex.Properties.Resources.出错_01副本1;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(378, 226);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.BtnHelp);
+            this.Controls.Add(this.BtnPurchase);
+            this.Controls.Add(this.BtnSite);
             this.DoubleBuffered = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -73,8 +73,8 @@ namespace belnodex
             this.ResumeLayout(false);
         }
 
-        private NoFocusCueButton button1;
-        private NoFocusCueButton button2;
-        private NoFocusCueButton button3;
+        private NoFocusCueButton BtnSite;
+        private NoFocusCueButton BtnPurchase;
+        private NoFocusCueButton BtnHelp;
     }
 }

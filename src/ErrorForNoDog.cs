@@ -23,25 +23,25 @@ namespace belnodex
         private void SetLocationAndSizeAgain()
         {
             this.ClientSize = new System.Drawing.Size(378, 226);
-            button1.Location = new System.Drawing.Point(57, 137);
-            button1.Size = new System.Drawing.Size(65, 60);
-            button2.Location = new System.Drawing.Point(154, 137);
-            button2.Size = new System.Drawing.Size(65, 60);
-            button3.Location = new System.Drawing.Point(251, 137);
-            button3.Size = new System.Drawing.Size(65, 60);
+            BtnSite.Location = new System.Drawing.Point(57, 137);
+            BtnSite.Size = new System.Drawing.Size(65, 60);
+            BtnPurchase.Location = new System.Drawing.Point(154, 137);
+            BtnPurchase.Size = new System.Drawing.Size(65, 60);
+            BtnHelp.Location = new System.Drawing.Point(251, 137);
+            BtnHelp.Size = new System.Drawing.Size(65, 60);
         }
         
-        void button1_Click(object sender, System.EventArgs e)
+        void BtnSite_Click(object sender, System.EventArgs e)
         {
             // Names Internet Explorer directly rather than the default browser. If it cannot be
             // started, Process.Start throws and nothing here catches it.
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "http://training.example");
         }
-        void button2_Click(object sender, System.EventArgs e)
+        void BtnPurchase_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "http://training.example/pay");
         }
-        void button3_Click(object sender, System.EventArgs e)
+        void BtnHelp_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "http://training.example/help");
         }

@@ -40,7 +40,7 @@ namespace belnodex.Tests
             form.Show();
             try
             {
-                string[] buttons = { "button1", "button2", "button3" };
+                string[] buttons = { "BtnSite", "BtnPurchase", "BtnHelp" };
                 for (int i = 0; i < buttons.Length; i++)
                 {
                     TestMain.Click(form.Controls[buttons[i]]);
